@@ -30,9 +30,9 @@ namespace Example
                 return 1;
             }
             SessionManager sessionManager = Host.StartRequest();
-            Visit((IILBO)callout, (IContext)callout, (IIlboCallOut)callout, sessionManager, args[1], args[2]);
-
             IIlboCallOut callOut = (IIlboCallOut)callout;
+            Visit((IILBO)callout, (IContext)callout, callOut, sessionManager, args[1], args[2]);
+
             string method = args[0] + " : PerformTask(sControlID = \"" + args[1] + "\", sEventName = \"" + args[2] + "\")";
             for (int i = 3; i < args.Length; i++)
             {
