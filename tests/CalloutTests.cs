@@ -24,6 +24,8 @@ namespace Tests
             yield return new object[] { "cdimntmsinvvpst" };
         }
 
+        private const string ScreenXml = "<screen name=\"mntmsinv\"><item id=\"txtItem\">PEN-01</item></screen>";
+
         private readonly SessionManager sessionManager = Host.StartRequest();
         private Dictionary<string, object> items = new Dictionary<string, object> { { "sScreen", "mntmsinv" } };
         private Hashtable table = new Hashtable { { "sScreen", "mntmsinv" } };
@@ -55,7 +57,7 @@ namespace Tests
             manager = sessionManager;
             message = sessionManager.GetMessageObject();
             XmlDocument document = new XmlDocument();
-            document.LoadXml("<screen name=\"mntmsinv\"><item id=\"txtItem\">PEN-01</item></screen>");
+            document.LoadXml(ScreenXml);
             screen = document.DocumentElement;
         }
 
@@ -67,17 +69,17 @@ namespace Tests
         /// <summary>
         /// The hooks took what they were handed by reference and changed none of it.
         /// </summary>
-        private void AssertUnchanged(object callout)
+        private void AssertUnchanged()
         {
             Assert.Equal(new Dictionary<string, object> { { "sScreen", "mntmsinv" } }, items);
             Assert.Equal("mntmsinv", Assert.Single(table.Values));
             Assert.Same(sessionManager, manager);
-            Assert.Same(callout, context);
+            Assert.Same(ilbo, context);
             Assert.Same(sessionManager.GetMessageObject(), message);
             Assert.Equal("service failed", failure.Message);
             Assert.Equal(new object[] { "main", "lnkItems", "txtItem", "PEN-01", "ctxUser", "svcSave", 2L, "admin", true },
                 new object[] { tab, link, item, value, name, service, instance, contextValue, serviceResult });
-            Assert.Equal("<screen name=\"mntmsinv\"><item id=\"txtItem\">PEN-01</item></screen>", screen.OuterXml);
+            Assert.Equal(ScreenXml, screen.OuterXml);
             Assert.Empty(Messages());
         }
 
@@ -114,7 +116,7 @@ namespace Tests
             callOut.ResetControls_End(ref table);
             callOut.ResetControls_ErrHdlr(ref items, ref failure);
             callOut.ResetControls_ErrHdlr(ref table, ref failure);
-            AssertUnchanged(ilbo);
+            AssertUnchanged();
         }
 
         [Theory, MemberData(nameof(Callouts))]
@@ -157,7 +159,7 @@ namespace Tests
             callOut.SetDataItem_End(ref link, ref item, ref instance, ref value, ref table);
             callOut.SetDataItem_ErrHdlr(ref link, ref item, ref instance, ref value, ref items, ref failure);
             callOut.SetDataItem_ErrHdlr(ref link, ref item, ref instance, ref value, ref table, ref failure);
-            AssertUnchanged(ilbo);
+            AssertUnchanged();
         }
 
         [Theory, MemberData(nameof(Callouts))]
@@ -221,7 +223,7 @@ namespace Tests
             callOut.UpdateScreenData_End(ref tab, ref screen, ref table);
             callOut.UpdateScreenData_ErrHdlr(ref tab, ref screen, ref items, ref failure);
             callOut.UpdateScreenData_ErrHdlr(ref tab, ref screen, ref table, ref failure);
-            AssertUnchanged(ilbo);
+            AssertUnchanged();
         }
 
         /// <summary>
@@ -259,7 +261,7 @@ namespace Tests
             ilbo.GetTaskData(tab, task, screen);
             callOut.GetTaskData_End(ref tab, ref task, ref screen);
             callOut.GetTaskData_ErrHdlr(ref tab, ref task, ref screen, ref failure);
-            AssertUnchanged(ilbo);
+            AssertUnchanged();
         }
 
         [Theory, MemberData(nameof(Callouts))]
@@ -280,7 +282,7 @@ namespace Tests
             callOut.SetContextValue_End(ref name, ref contextValue, ref table);
             callOut.SetContextValue_ErrHdlr(ref name, ref contextValue, ref items, ref failure);
             callOut.SetContextValue_ErrHdlr(ref name, ref contextValue, ref table, ref failure);
-            AssertUnchanged(ilbo);
+            AssertUnchanged();
         }
 
         [Theory, MemberData(nameof(Callouts))]
