@@ -1660,9 +1660,6 @@ namespace cdimntmsinv_
                 
             }
         }
-        /// <summary>
-        /// This stage reports under the PreProcess1 text and code ILBO0011.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1672,7 +1669,7 @@ namespace cdimntmsinv_
             catch (Exception ex)
             {
                 
-                FillMessageObject("cdimntmsinvvpst : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cdimntmsinvvpst : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
                 
             }
@@ -1686,7 +1683,7 @@ namespace cdimntmsinv_
             catch (Exception ex)
             {
                 
-                FillMessageObject("cdimntmsinvvpst : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cdimntmsinvvpst : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
                 
             }
@@ -1778,9 +1775,6 @@ namespace cdimntmsinv_
                 
             }
         }
-        /// <summary>
-        /// This stage reports under the PreProcess1 text and code ILBO0011.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1790,7 +1784,7 @@ namespace cdimntmsinv_
             catch (Exception ex)
             {
                 
-                FillMessageObject("cdimntmsinvvpst : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cdimntmsinvvpst : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
                 
             }
@@ -1804,7 +1798,7 @@ namespace cdimntmsinv_
             catch (Exception ex)
             {
                 
-                FillMessageObject("cdimntmsinvvpst : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cdimntmsinvvpst : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
                 
             }

@@ -2114,10 +2114,6 @@ namespace cdimntmsinv_
 
         #region PreProcess2_After_ExecuteService
 
-        /// <summary>
-        /// A failure in this hook is recorded under the PreProcess1 label and the ILBO0011 code,
-        /// not under PreProcess2.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -2131,7 +2127,7 @@ namespace cdimntmsinv_
             catch (Exception ex)
             {
 
-                FillMessageObject("cdimntmsinvent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cdimntmsinvent : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2152,7 +2148,7 @@ namespace cdimntmsinv_
             catch (Exception ex)
             {
 
-                FillMessageObject("cdimntmsinvent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cdimntmsinvent : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2279,10 +2275,6 @@ namespace cdimntmsinv_
         #endregion
 
         #region PreProcess3_After_ExecuteService
-        /// <summary>
-        /// A failure in this hook is also recorded under the PreProcess1 label and the ILBO0011
-        /// code.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -2296,7 +2288,7 @@ namespace cdimntmsinv_
             catch (Exception ex)
             {
 
-                FillMessageObject("cdimntmsinvent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cdimntmsinvent : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2316,7 +2308,7 @@ namespace cdimntmsinv_
             catch (Exception ex)
             {
 
-                FillMessageObject("cdimntmsinvent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cdimntmsinvent : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
