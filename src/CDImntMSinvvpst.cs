@@ -33,8 +33,7 @@ namespace cdimntmsinv_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -56,9 +55,7 @@ namespace cdimntmsinv_
             
             try
             {               
-                string strgetValue = "";
-                
-                return strgetValue;                
+                return "";                
             }
             catch (Exception ex)
             {
@@ -103,9 +100,7 @@ namespace cdimntmsinv_
             {
                 // OuterXml holds the whole node, so the stored message grows with the size of the
                 // screen data.
-                string strxml = nodeScreenInfo.OuterXml;
-                
-                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + strxml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -117,8 +112,7 @@ namespace cdimntmsinv_
             
             try
             {
-                IGlobalVariable rtVariable = null;
-                return rtVariable;                
+                return null;                
             }
             catch (Exception ex)
             {
@@ -157,8 +151,7 @@ namespace cdimntmsinv_
         {            
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
                 
             }
             catch (Exception ex)
@@ -246,9 +239,7 @@ namespace cdimntmsinv_
             }
             catch (Exception ex)
             {
-                string strxml = nodeScreenInfo.OuterXml;
-                
-                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + strxml + "\")", "ILBO0016", ex.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -265,9 +256,7 @@ namespace cdimntmsinv_
             }
             catch (Exception ex)
             {
-                string strxml = nodeScreenInfo.OuterXml;
-                
-                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + strxml + "\" )", "ILBO0017", ex.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -278,8 +267,7 @@ namespace cdimntmsinv_
         {
             try
             {
-                string strUrl = "";
-                return strUrl;
+                return "";
             }
             catch (Exception ex)
             {
@@ -767,8 +755,7 @@ namespace cdimntmsinv_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -783,8 +770,7 @@ namespace cdimntmsinv_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -798,8 +784,7 @@ namespace cdimntmsinv_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -813,8 +798,7 @@ namespace cdimntmsinv_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -828,8 +812,7 @@ namespace cdimntmsinv_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -843,8 +826,7 @@ namespace cdimntmsinv_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -867,8 +849,7 @@ namespace cdimntmsinv_
             
             try
             {
-                string strgetValue = "";
-                return strgetValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -885,8 +866,7 @@ namespace cdimntmsinv_
             
             try
             {
-                string strgetValue = "";
-                return strgetValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -901,8 +881,7 @@ namespace cdimntmsinv_
             
             try
             {
-                string strgetValue = "";
-                return strgetValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -917,8 +896,7 @@ namespace cdimntmsinv_
             
             try
             {
-                string strgetValue = "";
-                return strgetValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -933,8 +911,7 @@ namespace cdimntmsinv_
             
             try
             {
-                string strgetValue = "";
-                return strgetValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -949,8 +926,7 @@ namespace cdimntmsinv_
             
             try
             {
-                string strgetValue = "";
-                return strgetValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -970,8 +946,7 @@ namespace cdimntmsinv_
         {            
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
                 
             }
             catch (Exception ex)
@@ -987,8 +962,7 @@ namespace cdimntmsinv_
         {            
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
                 
             }
             catch (Exception ex)
@@ -1003,8 +977,7 @@ namespace cdimntmsinv_
         {            
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
                 
             }
             catch (Exception ex)
@@ -1019,8 +992,7 @@ namespace cdimntmsinv_
         {            
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
                 
             }
             catch (Exception ex)
@@ -1035,8 +1007,7 @@ namespace cdimntmsinv_
         {            
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
                 
             }
             catch (Exception ex)
@@ -1051,8 +1022,7 @@ namespace cdimntmsinv_
         {            
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
                 
             }
             catch (Exception ex)
@@ -1172,8 +1142,7 @@ namespace cdimntmsinv_
             
             try
             {
-                IGlobalVariable rtVariable = null;
-                return rtVariable;                
+                return null;                
             }
             catch (Exception ex)
             {
@@ -1187,8 +1156,7 @@ namespace cdimntmsinv_
             
             try
             {
-                IGlobalVariable rtVariable = null;
-                return rtVariable;                
+                return null;                
             }
             catch (Exception ex)
             {
@@ -1415,9 +1383,7 @@ namespace cdimntmsinv_
             }
             catch (Exception ex)
             {
-                string strxml = nodeScreenInfo.OuterXml;
-                
-                FillMessageObject("cdimntmsinvvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + strxml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("cdimntmsinvvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -1432,9 +1398,7 @@ namespace cdimntmsinv_
             }
             catch (Exception ex)
             {
-                string strxml = nodeScreenInfo.OuterXml;
-                
-                FillMessageObject("cdimntmsinvvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + strxml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("cdimntmsinvvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -1452,9 +1416,7 @@ namespace cdimntmsinv_
             }
             catch (Exception ex)
             {
-                string strxml = nodeScreenInfo.OuterXml;
-                
-                FillMessageObject("cdimntmsinvvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + strxml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("cdimntmsinvvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -1469,9 +1431,7 @@ namespace cdimntmsinv_
             }
             catch (Exception ex)
             {
-                string strxml = nodeScreenInfo.OuterXml;
-                
-                FillMessageObject("cdimntmsinvvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + strxml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("cdimntmsinvvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -1485,9 +1445,7 @@ namespace cdimntmsinv_
             }
             catch (Exception ex)
             {
-                string strxml = nodeScreenInfo.OuterXml;
-                
-                FillMessageObject("cdimntmsinvvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + strxml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("cdimntmsinvvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -1502,9 +1460,7 @@ namespace cdimntmsinv_
             }
             catch (Exception ex)
             {
-                string strxml = nodeScreenInfo.OuterXml;
-                
-                FillMessageObject("cdimntmsinvvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + strxml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("cdimntmsinvvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -1518,9 +1474,7 @@ namespace cdimntmsinv_
             }
             catch (Exception ex1)
             {
-                string strxml = nodeScreenInfo.OuterXml;
-                
-                FillMessageObject("cdimntmsinvvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + strxml + "\")", "ILBO0010", ex1.Message);
+                FillMessageObject("cdimntmsinvvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
 
             }
@@ -1535,9 +1489,7 @@ namespace cdimntmsinv_
             }
             catch (Exception ex1)
             {
-                string strxml = nodeScreenInfo.OuterXml;
-                
-                FillMessageObject("cdimntmsinvvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + strxml + "\")", "ILBO0010", ex1.Message);
+                FillMessageObject("cdimntmsinvvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
 
             }
@@ -1869,8 +1821,7 @@ namespace cdimntmsinv_
         {
             try
             {     
-                object objReturn = null;
-                return objReturn;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1885,8 +1836,7 @@ namespace cdimntmsinv_
         {
             try
             {     
-                object objReturn = null;
-                return objReturn;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1900,8 +1850,7 @@ namespace cdimntmsinv_
         {
             try
             {     
-                object objReturn = null;
-                return objReturn;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1916,8 +1865,7 @@ namespace cdimntmsinv_
         {
             try
             {     
-                object objReturn = null;
-                return objReturn;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1931,8 +1879,7 @@ namespace cdimntmsinv_
         {
             try
             {     
-                object objReturn = null;
-                return objReturn;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -1947,8 +1894,7 @@ namespace cdimntmsinv_
         {
             try
             {     
-                object objReturn = null;
-                return objReturn;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -2066,9 +2012,7 @@ namespace cdimntmsinv_
             }
             catch (Exception ex)
             {
-                string strxml = nodeScreenInfo.OuterXml;
-                
-                FillMessageObject("cdimntmsinvvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + strxml + "\")", "ILBO0016", ex.Message);
+                FillMessageObject("cdimntmsinvvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -2083,9 +2027,7 @@ namespace cdimntmsinv_
             }
             catch (Exception ex)
             {
-                string strxml = nodeScreenInfo.OuterXml;
-                
-                FillMessageObject("cdimntmsinvvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + strxml + "\")", "ILBO0016", ex.Message);
+                FillMessageObject("cdimntmsinvvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -2099,9 +2041,7 @@ namespace cdimntmsinv_
             }
             catch (Exception ex)
             {
-                string strxml = nodeScreenInfo.OuterXml;
-                
-                FillMessageObject("cdimntmsinvvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + strxml + "\")", "ILBO0016", ex.Message);
+                FillMessageObject("cdimntmsinvvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -2116,9 +2056,7 @@ namespace cdimntmsinv_
             }
             catch (Exception ex)
             {
-                string strxml = nodeScreenInfo.OuterXml;
-                
-                FillMessageObject("cdimntmsinvvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + strxml + "\")", "ILBO0016", ex.Message);
+                FillMessageObject("cdimntmsinvvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -2132,9 +2070,7 @@ namespace cdimntmsinv_
             }
             catch (Exception ex1)
             {
-                string strxml = nodeScreenInfo.OuterXml;
-                
-                FillMessageObject("cdimntmsinvvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + strxml + "\")", "ILBO0016", ex1.Message);
+                FillMessageObject("cdimntmsinvvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
 
             }
@@ -2149,9 +2085,7 @@ namespace cdimntmsinv_
             }
             catch (Exception ex1)
             {
-                string strxml = nodeScreenInfo.OuterXml;
-                
-                FillMessageObject("cdimntmsinvvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + strxml + "\")", "ILBO0016", ex1.Message);
+                FillMessageObject("cdimntmsinvvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
 
             }
@@ -2173,9 +2107,7 @@ namespace cdimntmsinv_
             }
             catch (Exception ex)
             {
-                string strxml = nodeScreenInfo.OuterXml;
-                
-                FillMessageObject("cdimntmsinvvpst : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + strxml + "\" )", "ILBO0017", ex.Message);
+                FillMessageObject("cdimntmsinvvpst : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -2192,9 +2124,7 @@ namespace cdimntmsinv_
             }
             catch (Exception ex)
             {
-                string strxml = nodeScreenInfo.OuterXml;
-                
-                FillMessageObject("cdimntmsinvvpst : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + strxml + "\" )", "ILBO0017", ex.Message);
+                FillMessageObject("cdimntmsinvvpst : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -2209,9 +2139,7 @@ namespace cdimntmsinv_
             }
             catch (Exception ex1)
             {
-                string strxml = nodeScreenInfo.OuterXml;
-                
-                FillMessageObject("cdimntmsinvvpst : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + strxml + "\" )", "ILBO0017", ex1.Message);
+                FillMessageObject("cdimntmsinvvpst : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
 
             }
@@ -2226,8 +2154,7 @@ namespace cdimntmsinv_
         {
             try
             {
-                string strUrl = "";
-                return strUrl;
+                return "";
             }
             catch (Exception ex)
             {
@@ -2242,8 +2169,7 @@ namespace cdimntmsinv_
         {
             try
             {
-                string strUrl = "";
-                return strUrl;
+                return "";
             }
             catch (Exception ex)
             {
@@ -2257,8 +2183,7 @@ namespace cdimntmsinv_
         {
             try
             {
-                string strUrl = "";
-                return strUrl;
+                return "";
             }
             catch (Exception ex1)
             {
@@ -2343,7 +2268,7 @@ namespace cdimntmsinv_
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
                 
             }
-            catch (Exception ex1)
+            catch (Exception)
             {
             }
         }
