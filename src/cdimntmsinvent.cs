@@ -2925,12 +2925,12 @@ namespace cdimntmsinv_
                 // This needs an active HTTP request whose session holds the runtime's session
                 // manager under the key "SessionManager". Outside a request, HttpContext.Current
                 // is null and the lookup throws.
-                ISessionManager _ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage _IMsg = _ISManager.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The last argument is the severity passed to the message list. The error number,
                 // such as "ILBO0009", tells the hooks apart, so it should stay distinct per hook
                 // family.
-                _IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {
